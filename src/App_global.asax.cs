@@ -1,0 +1,7 @@
+namespace ASP
+{
+    // ASP.NET's class for the site's Global.asax: the application object of the site.
+    public class global_asax : System.Web.HttpApplication
+    {
+    }
+}
